@@ -1,0 +1,39 @@
+using JetBrains.Annotations;
+using UnityEngine;
+
+
+public partial class movimiento : MonoBehaviour
+{
+    private void Awake() {
+        rb = GetComponent<Rigidbody2D>();
+    
+    }
+    void Start()
+    {
+
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        salto();
+    }
+    void salto() {
+        
+        if (Input.GetKeyDown(KeyCode.Space)) {
+            rb.AddForce(Vector2.up * fuerzaSalto, ForceMode2D.Impulse);
+        }
+
+    }
+    private void FixedUpdate()
+    {
+        HandleMovement();
+    }
+
+    void HandleMovement() {
+        xInput = Input.GetAxisRaw("Horizontal");
+        Vector2 v = new Vector2(xInput*speed, rb.velocity.y);
+        rb.velocity = v;
+
+    }
+}
