@@ -4,6 +4,8 @@ using UnityEngine;
 
 public partial class movimiento : MonoBehaviour
 {
+    float xInput, speed = 5, fuerzaSalto = 8;
+    Rigidbody2D rb;
     private void Awake() {
         rb = GetComponent<Rigidbody2D>();
     
