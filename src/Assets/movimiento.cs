@@ -2,7 +2,7 @@ using JetBrains.Annotations;
 using UnityEngine;
 
 
-public partial class movimiento : MonoBehaviour
+public class movimiento : MonoBehaviour
 {
     float xInput, speed = 5, fuerzaSalto = 8;
     Rigidbody2D rb;
