@@ -34,8 +34,7 @@ public class movimiento : MonoBehaviour
 
     void HandleMovement() {
         xInput = Input.GetAxisRaw("Horizontal");
-        Vector2 v = new Vector2(xInput*speed, rb.velocity.y);
-        rb.velocity = v;
+        rb.velocity = new Vector2(xInput*speed, rb.velocity.y);
 
     }
 }
